@@ -1,0 +1,21 @@
+using System;
+
+namespace MelreNo
+{
+	public abstract class Food
+	{
+		/// <summary>
+		/// Each instance seeds its own Random; instances made in quick succession may share a seed
+		/// and pick the same variety.
+		/// </summary>
+		protected System.Random rand = new System.Random();
+		protected int choice;
+		protected bool isWow;
+
+		protected Food()
+		{
+		}
+
+		public abstract String getFood();
+	}
+}
