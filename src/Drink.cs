@@ -6,7 +6,7 @@ namespace MelreNo
 	{
 
 		public Drink(int theChoice){
-			choice = theChoice;;
+			choice = theChoice;
 		}
 
 		private String[] SODA = {"Pepsi", "Sprite", "Dr. Pepper", "root beer"};
