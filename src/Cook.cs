@@ -10,9 +10,5 @@ namespace MelreNo
 		public abstract Food cookMain(int choice);
 		public abstract Food cookSide(int choice);
 		public abstract Food cookDessert(int choice);
-
-		protected Cook()
-		{
-		}
 	}
 }

@@ -8,13 +8,9 @@ namespace MelreNo
 		/// Each instance seeds its own Random; instances made in quick succession may share a seed
 		/// and pick the same variety.
 		/// </summary>
-		protected System.Random rand = new System.Random();
+		protected Random rand = new Random();
 		protected int choice;
 		protected bool isWow;
-
-		protected Food()
-		{
-		}
 
 		public abstract String getFood();
 	}
